@@ -1,0 +1,8 @@
+using System;
+
+namespace ZalsaTro.Services.PipeServer.Types
+{
+    internal class SetSettingsEventArgs : EventArgs
+    {
+    }
+}
