@@ -6,40 +6,8 @@ namespace ViGatewayNs {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ViGateway", Namespace="urn:ViGateway")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmsSensorThumbnailInfo))]
     public partial class ViGateway : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback MetaDataQuery3StopOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MetaDataGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MetaDataDeleteObjectsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MetaDataDelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback MetaDataDelAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemGetAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemAddOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemDelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemAssignSensorsToVmsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemGetAssignedSensorsToVmsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback VideoManagementSystemGetVmsConfigurationListOperationCompleted;
-
         /// <remarks/>
         public System.IAsyncResult BeginMetaDataQuery3Stop(uint token, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("MetaDataQuery3Stop", new object[] {

@@ -1,40 +1,5 @@
 namespace ViGatewayNs {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ViGateway", Namespace="urn:ViGateway")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmsSensorThumbnailInfo))]
     public partial class ViGateway : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback GeoMapGetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GeoMapAddOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GeoMapUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GeoMapClearReferencePointsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GeoMapDelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SensorMoveToSiteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ForceDefinitionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AgentDiscoveryStartScanOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AgentDiscoveryStopScanOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AgentDiscoveryGetScanResultsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LogGetFilteredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LogGetLogEntitiesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LogDelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback StatisticsDellAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ClientConnectedOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="GeoMap-Get", RequestNamespace="urn:ViGateway", ResponseElementName="GeoMap-GetResponse", ResponseNamespace="urn:ViGateway", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("geoMaps")]

@@ -7,12 +7,6 @@ namespace ViGatewayNs {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ViGateway", Namespace="urn:ViGateway")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmsSensorThumbnailInfo))]
     public partial class ViGateway : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event VideoManagementSystemUpdateCompletedEventHandler VideoManagementSystemUpdateCompleted;

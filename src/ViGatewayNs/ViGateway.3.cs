@@ -733,5 +733,21 @@ namespace ViGatewayNs {
             // of them can be singled out for cancellation.
             this.LicenseActivateLicenseAsync(serialNumber, null);
         }
+        
+        /// <remarks/>
+        public void LicenseActivateLicenseAsync(string serialNumber, object userState) {
+            if ((this.LicenseActivateLicenseOperationCompleted == null)) {
+                this.LicenseActivateLicenseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLicenseActivateLicenseOperationCompleted);
+            }
+            this.InvokeAsync("LicenseActivateLicense", new object[] {
+                        serialNumber}, this.LicenseActivateLicenseOperationCompleted, userState);
+        }
+        
+        private void OnLicenseActivateLicenseOperationCompleted(object arg) {
+            if ((this.LicenseActivateLicenseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LicenseActivateLicenseCompleted(this, new LicenseActivateLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

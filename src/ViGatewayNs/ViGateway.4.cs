@@ -27,6 +27,14 @@ namespace ViGatewayNs {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="User-Get", RequestNamespace="urn:ViGateway", ResponseElementName="User-GetResponse", ResponseNamespace="urn:ViGateway", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("user")]
+        public User UserGet(string name) {
+            object[] results = this.Invoke("UserGet", new object[] {
+                        name});
+            return ((User)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="User-GetAll", RequestNamespace="urn:ViGateway", ResponseElementName="User-GetAllResponse", ResponseNamespace="urn:ViGateway", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("users")]
         public User[] UserGetAll() {

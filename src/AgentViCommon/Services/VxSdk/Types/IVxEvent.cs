@@ -1,0 +1,7 @@
+namespace AgentViCommon.Services.VxSdk.Types
+{
+    public interface IVxEvent
+    {
+        string EventType { get; }
+    }
+}

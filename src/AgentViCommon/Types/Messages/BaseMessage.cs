@@ -1,0 +1,7 @@
+namespace AgentViCommon.Types.Messages
+{
+    public class BaseMessage
+    {
+        public string MessageType { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading.Tasks;
+using AgentViCommon.Services.VxSdk;
+using Xunit;
+using ZalsaTro.Services.PipeServer;
+using ZalsaTro.Services.ServiceMgr;
+using ZalsaTro.Services.VxMgr;
+
+namespace ZalsaTro.Tests
+{
+    public class ServiceMgrTests
+    {
+        [Fact]
+        public async Task StartLogsInToVxAndStopLogsOut()
+        {
+            using (var system = new TestSystem())
+            {
+                var vxSdk = system.Resolve<IVxSdkSvc>();
+                await system.Start();
+                Assert.True(vxSdk.IsLoggedIn);
+                Assert.True(system.Resolve<IVxMgrSvc>().IsStarted);
+
+                await system.Resolve<IServiceMgrSvc>().Stop();
+                Assert.False(vxSdk.IsLoggedIn);
+                Assert.False(system.Resolve<IVxMgrSvc>().IsStarted);
+            }
+        }
+
+        [Fact]
+        public async Task LostVxConnectionStopsDependenciesAndRestoredStartsThem()
+        {
+            using (var system = new TestSystem())
+            {
+                await system.Start();
+                var vxMgr = system.Resolve<IVxMgrSvc>();
+                var pipeServer = system.Resolve<IPipeServerSvc>();
+
+                system.Vx.Stop();
+                Assert.True(await TestSystem.Eventually(() => !vxMgr.IsStarted && !pipeServer.IsStarted));
+
+                system.StartVx();
+                Assert.True(await TestSystem.Eventually(() => vxMgr.IsStarted, 40));
+            }
+        }
+
+        [Fact]
+        public async Task VxMgrReceivesAgentViEventsThatVxRaises()
+        {
+            using (var system = new TestSystem())
+            using (var client = new HttpClient())
+            {
+                await system.Start();
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic",
+                    System.Convert.ToBase64String(Encoding.UTF8.GetBytes(TestSystem.User + ":" + TestSystem.Password)));
+                foreach (var situationType in new[] { "external/other/alarm", "external/agentvi/linecross" })
+                {
+                    var body = new StringContent("{\"SituationType\":\"" + situationType + "\"}", Encoding.UTF8, "application/json");
+                    (await client.PostAsync("http://127.0.0.1:" + TestSystem.VxPort + "/events", body)).EnsureSuccessStatusCode();
+                }
+
+                Assert.True(await TestSystem.Eventually(() => TestSystem.LogLines.Logs.Contains("VxMgrSvc Received AgentVi event from VX external/agentvi/linecross")));
+                Assert.DoesNotContain(TestSystem.LogLines.Logs, l => l.Contains("external/other/alarm"));
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using AgentViCommon.Types;
+using NLog;
+using NLog.Targets;
+using StandIns;
+using Unity;
+using Xunit;
+using ZalsaTro.Services.ServiceMgr;
+using ZalsaTro.Types;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalsaTro.Tests
+{
+    /// <summary>
+    /// The program as OnStart builds it, with its settings pointing at the stand-ins on this machine.
+    /// </summary>
+    public sealed class TestSystem : IDisposable
+    {
+        public const ushort VxPort = 18081;
+        public const string User = "admin";
+        public const string Password = "secret";
+
+        public static readonly MemoryTarget LogLines = new MemoryTarget { Layout = "${logger:shortName=true} ${message}" };
+
+        static TestSystem()
+        {
+            LogManager.Setup().LoadConfiguration(c => c.ForLogger().FilterMinLevel(LogLevel.Debug).WriteTo(LogLines));
+        }
+
+        public VxStandIn Vx { get; private set; }
+        public IUnityContainer Container { get; }
+
+        public TestSystem(SettingsInfo settings = null)
+        {
+            StartVx();
+            var bootstrapper = new Bootstrapper();
+            bootstrapper.Run();
+            Container = bootstrapper.Container;
+            ServiceUtils.I.SetSettingsInfo(settings ?? Settings());
+        }
+
+        public static SettingsInfo Settings(string vxPassword = Password)
+        {
+            return new SettingsInfo
+            {
+                VxHost = "localhost", VxPort = VxPort, VxUser = User, VxPassword = vxPassword,
+                SavViHost = "localhost", SavViPort = 18082, SavViUser = User, SavViPassword = Password
+            };
+        }
+
+        public T Resolve<T>() => Container.Resolve<T>();
+
+        public Task Start() => Resolve<IServiceMgrSvc>().Start();
+
+        public void StartVx()
+        {
+            Vx = new VxStandIn(VxPort, User, Password, new Dictionary<string, string> { ["cam1"] = "device-1" });
+            Vx.Start();
+        }
+
+        public static async Task<bool> Eventually(Func<bool> condition, int seconds = 10)
+        {
+            for (var end = DateTime.UtcNow.AddSeconds(seconds); DateTime.UtcNow < end; await Task.Delay(100))
+            {
+                if (condition())
+                    return true;
+            }
+            return condition();
+        }
+
+        public void Dispose()
+        {
+            Resolve<IServiceMgrSvc>().Stop().Wait();
+            Vx.Stop();
+        }
+    }
+}
