@@ -9,7 +9,8 @@ namespace AgentViCommon.Extensions
         private static readonly Logger Log = LogManager.GetCurrentClassLogger();
 
         /// <summary>
-        /// True when the awaited task completed, false when it was cancelled.
+        /// True when the awaited task completed, false when it was cancelled or when what it waited
+        /// on was closed to end the wait.
         /// </summary>
         public static async Task<bool> RunAsyncTest(this Task task)
         {
@@ -19,6 +20,10 @@ namespace AgentViCommon.Extensions
                 return true;
             }
             catch (OperationCanceledException)
+            {
+                return false;
+            }
+            catch (ObjectDisposedException)
             {
                 return false;
             }

@@ -74,7 +74,10 @@ namespace ZalsaTro.Services.PipeServer
                 while (!_stopTokenSource.IsCancellationRequested)
                 {
                     using (_pipe = new NamedPipeServerStream("AgentViMiddlewarePipe",
-                        PipeDirection.InOut, 1, PipeTransmissionMode.Message, PipeOptions.Asynchronous))
+                        PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
+                    // Mono's WaitForConnectionAsync ignores the token, so Stop closes a pipe that no
+                    // client has connected to, to end the wait.
+                    using (_stopTokenSource.Token.Register(() => { if (!_pipe.IsConnected) _pipe.Dispose(); }))
                     {
                         
                         if (await _pipe.WaitForConnectionAsync(_stopTokenSource.Token).RunAsyncTest())
