@@ -10,28 +10,45 @@ using AgentViCommon.Types.Messages.Responses;
 using Newtonsoft.Json;
 using Xunit;
 using ZalsaTro.Properties;
-using ZalsaTro.Services.PipeServer;
 using ZalsaTro.Types;
 
 namespace ZalsaTro.Tests
 {
     public class PipeServerTests
     {
+        /// <summary>
+        /// Under Mono the server closes its listening socket just after the connection that it served,
+        /// so a connection that comes in between is reset unread; the client then sends again.
+        /// </summary>
         private static async Task<string> Send(string request)
         {
-            using (var pipe = new NamedPipeClientStream(".", "AgentViMiddlewarePipe", PipeDirection.InOut))
+            for (var attempt = 1; ; attempt++)
             {
-                pipe.Connect(10000);
-                var bytes = Encoding.UTF8.GetBytes(request + "\n");
-                pipe.Write(bytes, 0, bytes.Length);
-                using (var reader = new StreamReader(pipe))
-                    return await reader.ReadToEndAsync();
+                try
+                {
+                    using (var pipe = new NamedPipeClientStream(".", "AgentViMiddlewarePipe", PipeDirection.InOut))
+                    {
+                        pipe.Connect(10000);
+                        var bytes = Encoding.UTF8.GetBytes(request + "\n");
+                        pipe.Write(bytes, 0, bytes.Length);
+                        using (var reader = new StreamReader(pipe))
+                            return await reader.ReadToEndAsync();
+                    }
+                }
+                catch (IOException) when (attempt < 3)
+                {
+                }
             }
         }
 
         private static async Task<T> Send<T>(object request)
         {
             return JsonConvert.DeserializeObject<T>(await Send(JsonConvert.SerializeObject(request)));
+        }
+
+        private static int SavViLoginFailures()
+        {
+            return TestSystem.LogLines.Logs.Count(l => l.StartsWith("SavViApiSvc Threw while testing the connection"));
         }
 
         [Fact]
@@ -59,7 +76,7 @@ namespace ZalsaTro.Tests
 
                 Assert.Equal("", await Send(JsonConvert.SerializeObject(new SetSettingsInfoRequest { SettingsInfo = TestSystem.Settings() })));
 
-                Assert.True(await TestSystem.Eventually(() => vxSdk.IsLoggedIn));
+                Assert.True(await TestSystem.Eventually(() => vxSdk.IsLoggedIn && system.DependenciesStarted));
                 Assert.NotEqual(TestSystem.Password, Settings.Default.VxPassword);
                 Assert.NotEqual(TestSystem.Password, Settings.Default.SavViPassword);
                 Assert.Equal(TestSystem.Password, ServiceUtils.I.GetSettingsInfo().VxPassword);
@@ -67,22 +84,24 @@ namespace ZalsaTro.Tests
         }
 
         [Fact]
-        public async Task HasValidCredentialsChecksTheVxLoginAndStoresTheSettings()
+        public async Task HasValidCredentialsChecksBothLoginsAndStoresTheSettings()
         {
             using (var system = new TestSystem())
             {
                 await system.Start();
 
-                var logins = TestSystem.LogLines.Logs.Count(l => l.StartsWith("VxSdkSvc Logged in"));
+                var failedSavViLogins = SavViLoginFailures();
+                var invalid = await Send<HasValidCredentialsResponse>(new HasValidCredentialsRequest { SettingsInfo = TestSystem.Settings("wrong", "wrong") });
+                // The check fails to log in to SavVi once, the reload after it once more.
+                Assert.True(await TestSystem.Eventually(() => SavViLoginFailures() == failedSavViLogins + 2));
                 var valid = await Send<HasValidCredentialsResponse>(new HasValidCredentialsRequest { SettingsInfo = TestSystem.Settings() });
-                // The check logs in once, the reload after it once more.
-                Assert.True(await TestSystem.Eventually(() => TestSystem.LogLines.Logs.Count(l => l.StartsWith("VxSdkSvc Logged in")) == logins + 2
-                    && system.Resolve<IPipeServerSvc>().IsStarted));
-                var invalid = await Send<HasValidCredentialsResponse>(new HasValidCredentialsRequest { SettingsInfo = TestSystem.Settings("wrong") });
+                Assert.True(await TestSystem.Eventually(() => system.DependenciesStarted));
 
                 Assert.True(valid.VxValid);
+                Assert.True(valid.SavViValid);
                 Assert.False(invalid.VxValid);
-                Assert.Equal("wrong", ServiceUtils.I.GetSettingsInfo().VxPassword);
+                Assert.False(invalid.SavViValid);
+                Assert.Equal(TestSystem.Password, ServiceUtils.I.GetSettingsInfo().SavViPassword);
             }
         }
 

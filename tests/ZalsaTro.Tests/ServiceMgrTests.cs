@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using AgentViCommon.Services.VxSdk;
 using Xunit;
 using ZalsaTro.Services.PipeServer;
+using ZalsaTro.Services.SavViMgr;
 using ZalsaTro.Services.ServiceMgr;
 using ZalsaTro.Services.VxMgr;
 
@@ -35,14 +36,13 @@ namespace ZalsaTro.Tests
             using (var system = new TestSystem())
             {
                 await system.Start();
-                var vxMgr = system.Resolve<IVxMgrSvc>();
-                var pipeServer = system.Resolve<IPipeServerSvc>();
 
                 system.Vx.Stop();
-                Assert.True(await TestSystem.Eventually(() => !vxMgr.IsStarted && !pipeServer.IsStarted));
+                Assert.True(await TestSystem.Eventually(() => !system.Resolve<IPipeServerSvc>().IsStarted
+                    && !system.Resolve<IVxMgrSvc>().IsStarted && !system.Resolve<ISavViMgrSvc>().IsStarted));
 
                 system.StartVx();
-                Assert.True(await TestSystem.Eventually(() => vxMgr.IsStarted, 40));
+                Assert.True(await TestSystem.Eventually(() => system.DependenciesStarted));
             }
         }
 

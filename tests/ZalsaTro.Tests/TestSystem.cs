@@ -7,7 +7,10 @@ using NLog.Targets;
 using StandIns;
 using Unity;
 using Xunit;
+using ZalsaTro.Services.PipeServer;
+using ZalsaTro.Services.SavViMgr;
 using ZalsaTro.Services.ServiceMgr;
+using ZalsaTro.Services.VxMgr;
 using ZalsaTro.Types;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -20,6 +23,7 @@ namespace ZalsaTro.Tests
     public sealed class TestSystem : IDisposable
     {
         public const ushort VxPort = 18081;
+        public const ushort SavViPort = 18082;
         public const string User = "admin";
         public const string Password = "secret";
 
@@ -31,29 +35,36 @@ namespace ZalsaTro.Tests
         }
 
         public VxStandIn Vx { get; private set; }
+        public SavViStandIn SavVi { get; } = new SavViStandIn(SavViPort, User, Password);
         public IUnityContainer Container { get; }
 
         public TestSystem(SettingsInfo settings = null)
         {
             StartVx();
+            SavVi.Start();
             var bootstrapper = new Bootstrapper();
             bootstrapper.Run();
             Container = bootstrapper.Container;
             ServiceUtils.I.SetSettingsInfo(settings ?? Settings());
         }
 
-        public static SettingsInfo Settings(string vxPassword = Password)
+        public static SettingsInfo Settings(string vxPassword = Password, string savViPassword = Password)
         {
             return new SettingsInfo
             {
                 VxHost = "localhost", VxPort = VxPort, VxUser = User, VxPassword = vxPassword,
-                SavViHost = "localhost", SavViPort = 18082, SavViUser = User, SavViPassword = Password
+                SavViHost = "localhost", SavViPort = SavViPort, SavViUser = User, SavViPassword = savViPassword
             };
         }
 
         public T Resolve<T>() => Container.Resolve<T>();
 
         public Task Start() => Resolve<IServiceMgrSvc>().Start();
+
+        /// <summary>
+        /// The pipe server, the VX manager and the SavVi manager are started, in that order.
+        /// </summary>
+        public bool DependenciesStarted => Resolve<IPipeServerSvc>().IsStarted && Resolve<IVxMgrSvc>().IsStarted && Resolve<ISavViMgrSvc>().IsStarted;
 
         public void StartVx()
         {
@@ -75,6 +86,7 @@ namespace ZalsaTro.Tests
         {
             Resolve<IServiceMgrSvc>().Stop().Wait();
             Vx.Stop();
+            SavVi.Stop();
         }
     }
 }

@@ -18,7 +18,7 @@ namespace AgentViCommon.Extensions
             while (await stream.ReadAsync(buffer, 0, 1) == 1 && buffer[0] != '\n')
                 bytes.Add(buffer[0]);
 
-            return Encoding.UTF8.GetString(bytes.ToArray()).TrimEnd('\r');
+            return Encoding.UTF8.GetString(bytes.ToArray());
         }
     }
 }

@@ -109,11 +109,11 @@ namespace AgentViCommon.Services.VxSdk
             {
                 var content = new StringContent(JsonConvert.SerializeObject(newEvent), Encoding.UTF8, "application/json");
                 (await _client.PostAsync("events", content)).EnsureSuccessStatusCode();
-                Log.Info("Injected a " + newEvent.SituationType + " event into VX");
+                Log.Info("Injected an event of situation type " + newEvent.SituationType + " into VX");
             }
             catch (Exception e)
             {
-                Log.Error(e, "Threw while injecting a " + newEvent.SituationType + " event into VX");
+                Log.Error(e, "Threw while injecting an event of situation type " + newEvent.SituationType + " into VX");
             }
         }
 

@@ -76,7 +76,8 @@ namespace ZalsaTro.Services.SavViApi
 
             try
             {
-                var latest = await Task.Run(() => _gateway.EventGetLatest(_registerData.Token));
+                // With no events queued the answer holds no element, which the proxy reads as null.
+                var latest = await Task.Run(() => _gateway.EventGetLatest(_registerData.Token)) ?? new string[0];
 
                 foreach (var xml in latest.Where(e => e.IsValid()).ToArray())
                 {
