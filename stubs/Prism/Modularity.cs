@@ -29,12 +29,10 @@ namespace Prism.Modularity
         public ModuleInfo(Type moduleType, string moduleName, InitializationMode initializationMode)
         {
             ModuleType = moduleType;
-            ModuleName = moduleName;
             InitializationMode = initializationMode;
         }
 
         public Type ModuleType { get; }
-        public string ModuleName { get; }
         public InitializationMode InitializationMode { get; }
         public bool IsInitialized { get; set; }
     }
