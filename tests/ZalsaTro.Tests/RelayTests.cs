@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
@@ -39,12 +38,10 @@ namespace ZalsaTro.Tests
         public async Task SavViEventsAreInjectedIntoVxAndTheUnconvertibleOnesDropped()
         {
             using (var system = new TestSystem())
-            using (var client = new HttpClient())
+            using (var client = TestSystem.StandInClient())
             {
                 await system.Start();
                 Assert.True(system.Resolve<ISavViMgrSvc>().IsStarted);
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(TestSystem.User + ":" + TestSystem.Password)));
 
                 await Post(client, Event(5));
                 await Post(client, Event(0));

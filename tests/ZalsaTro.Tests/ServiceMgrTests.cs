@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using AgentViCommon.Services.VxSdk;
@@ -50,11 +49,9 @@ namespace ZalsaTro.Tests
         public async Task VxMgrReceivesAgentViEventsThatVxRaises()
         {
             using (var system = new TestSystem())
-            using (var client = new HttpClient())
+            using (var client = TestSystem.StandInClient())
             {
                 await system.Start();
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic",
-                    System.Convert.ToBase64String(Encoding.UTF8.GetBytes(TestSystem.User + ":" + TestSystem.Password)));
                 foreach (var situationType in new[] { "external/other/alarm", "external/agentvi/linecross" })
                 {
                     var body = new StringContent("{\"SituationType\":\"" + situationType + "\"}", Encoding.UTF8, "application/json");

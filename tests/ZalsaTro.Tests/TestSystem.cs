@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
 using System.Threading.Tasks;
 using AgentViCommon.Types;
 using NLog;
@@ -58,6 +61,17 @@ namespace ZalsaTro.Tests
         }
 
         public T Resolve<T>() => Container.Resolve<T>();
+
+        /// <summary>
+        /// An HTTP client with the stand-ins' credentials, for feeding them as a person would.
+        /// </summary>
+        public static HttpClient StandInClient()
+        {
+            var client = new HttpClient();
+            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic",
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password)));
+            return client;
+        }
 
         public Task Start() => Resolve<IServiceMgrSvc>().Start();
 
