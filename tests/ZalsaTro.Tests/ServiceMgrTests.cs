@@ -51,15 +51,26 @@ namespace ZalsaTro.Tests
             using (var system = new TestSystem())
             using (var client = TestSystem.StandInClient())
             {
-                await system.Start();
-                foreach (var situationType in new[] { "external/other/alarm", "external/agentvi/linecross" })
+                async Task Post(string situationType)
                 {
                     var body = new StringContent("{\"SituationType\":\"" + situationType + "\"}", Encoding.UTF8, "application/json");
                     (await client.PostAsync("http://127.0.0.1:" + TestSystem.VxPort + "/events", body)).EnsureSuccessStatusCode();
                 }
 
-                Assert.True(await TestSystem.Eventually(() => TestSystem.LogLines.Logs.Contains("VxMgrSvc Received AgentVi event from VX external/agentvi/linecross")));
+                const string received = "VxMgrSvc Received AgentVi event from VX external/agentvi/";
+                await system.Start();
+                await Post("external/other/alarm");
+                await Post("external/agentvi/linecross");
+                Assert.True(await TestSystem.Eventually(() => TestSystem.LogLines.Logs.Contains(received + "linecross")));
                 Assert.DoesNotContain(TestSystem.LogLines.Logs, l => l.Contains("external/other/alarm"));
+
+                // A reload logs in again; the events that VX already holds are not handed on again.
+                var serviceMgr = system.Resolve<IServiceMgrSvc>();
+                await serviceMgr.Stop();
+                await serviceMgr.Start();
+                await Post("external/agentvi/occupancy");
+                Assert.True(await TestSystem.Eventually(() => TestSystem.LogLines.Logs.Contains(received + "occupancy")));
+                Assert.Single(TestSystem.LogLines.Logs, l => l == received + "linecross");
             }
         }
     }

@@ -43,6 +43,7 @@ namespace ZalsaTro.Tests
 
         public TestSystem(SettingsInfo settings = null)
         {
+            LogLines.Logs.Clear();
             StartVx();
             SavVi.Start();
             var bootstrapper = new Bootstrapper();

@@ -48,7 +48,8 @@ namespace AgentViCommon.Services.VxSdk
                     Convert.ToBase64String(Encoding.UTF8.GetBytes(info.Username + ":" + info.Password)));
                 (await _client.GetAsync("system")).EnsureSuccessStatusCode();
 
-                // Only the events that VX raises from now on are handed on.
+                // Only the events that VX raises from now on are handed on, whatever the last login saw.
+                _lastEventId = 0;
                 _lastEventId = (await GetEvents()).Select(e => (long) e["Id"]).LastOrDefault();
                 _isConnected = true;
                 IsLoggedIn = true;
