@@ -287,7 +287,7 @@ namespace ViGatewayNs {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="Schedule-Get", RequestNamespace="urn:ViGateway", ResponseNamespace="urn:ViGateway", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="Schedule-Get", RequestNamespace="urn:ViGateway", ResponseElementName="Schedule-GetResponse", ResponseNamespace="urn:ViGateway", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("found")]
         public bool ScheduleGet(int scheduleId, out Schedule schedule, [System.Xml.Serialization.XmlElementAttribute("scheduleLines")] out ScheduleLine[] scheduleLines) {
             object[] results = this.Invoke("ScheduleGet", new object[] {

@@ -106,13 +106,14 @@ namespace ZalsaTro.Tests
         }
 
         [Fact]
-        public async Task AnEmptyLineOrAnUnknownMessageTypeIsIgnoredAndThePipeKeepsServing()
+        public async Task AnEmptyLineAnUnknownMessageTypeOrNotJsonIsIgnoredAndThePipeKeepsServing()
         {
             using (var system = new TestSystem())
             {
                 await system.Start();
 
                 Assert.Equal("", await Send(""));
+                Assert.Equal("", await Send("not json"));
                 Assert.Equal("", await Send("{\"MessageType\":\"UnknownRequest\"}"));
 
                 var response = await Send<SettingsInfoResponse>(new GetSettingsInfoRequest());

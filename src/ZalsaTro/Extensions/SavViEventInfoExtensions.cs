@@ -105,6 +105,7 @@ namespace ZalsaTro.Extensions
 			catch (Exception ex)
 			{
 				Log.Error(ex, "Threw while converting a savVi event into a new Vx event");
+				e = null;
 			}
 
 			return e;

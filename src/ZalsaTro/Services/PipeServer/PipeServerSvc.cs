@@ -105,23 +105,31 @@ namespace ZalsaTro.Services.PipeServer
         {
             if (!request.IsValid())
                 return null;
-                
-            var baseMessage = JsonConvert.DeserializeObject<BaseMessage>(request);
 
-            switch (baseMessage.MessageType)
+            try
             {
-                case "GetSettingsInfoRequest":
-                    baseMessage = JsonConvert.DeserializeObject<GetSettingsInfoRequest>(request);
-                    break;
-                case "SetSettingsInfoRequest":
-                    baseMessage = JsonConvert.DeserializeObject<SetSettingsInfoRequest>(request);
-                    break;
-                case "HasValidCredentialsRequest":
-                    baseMessage = JsonConvert.DeserializeObject<HasValidCredentialsRequest>(request);
-                    break;
-            }
+                var baseMessage = JsonConvert.DeserializeObject<BaseMessage>(request);
 
-            return baseMessage;
+                switch (baseMessage.MessageType)
+                {
+                    case "GetSettingsInfoRequest":
+                        baseMessage = JsonConvert.DeserializeObject<GetSettingsInfoRequest>(request);
+                        break;
+                    case "SetSettingsInfoRequest":
+                        baseMessage = JsonConvert.DeserializeObject<SetSettingsInfoRequest>(request);
+                        break;
+                    case "HasValidCredentialsRequest":
+                        baseMessage = JsonConvert.DeserializeObject<HasValidCredentialsRequest>(request);
+                        break;
+                }
+
+                return baseMessage;
+            }
+            catch (Exception e)
+            {
+                Log.Error(e, "Threw while parsing the pipe message");
+                return null;
+            }
         }
 
         private async Task SendMessage(BaseMessage response)

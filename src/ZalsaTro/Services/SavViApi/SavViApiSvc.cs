@@ -43,7 +43,7 @@ namespace ZalsaTro.Services.SavViApi
                 if (await TestConnection())
                 {
                     await Subscribe();
-                    IsLoggedIn = true;
+                    IsLoggedIn = _registerData != null;
                 }
             }
             catch (Exception e)

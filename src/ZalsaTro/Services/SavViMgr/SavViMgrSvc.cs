@@ -87,7 +87,14 @@ namespace ZalsaTro.Services.SavViMgr
                     {
                         if (_savViApi.IsLoggedIn)
                         {
-                            await InjectNewEvents();
+                            try
+                            {
+                                await InjectNewEvents();
+                            }
+                            catch (Exception e)
+                            {
+                                Log.Error(e, "Threw while injecting new savVi events");
+                            }
                         }
                         else
                         {

@@ -83,30 +83,52 @@ namespace ZalsaTro.Services.ServiceMgr
 
         private async void VxSdk_InternalEvent(object sender, IVxEvent e)
         {
-            if (e.EventType == "SystemConnectionLost")
+            await _onsetSemaphore.WaitAsync();
+
+            try
             {
-                Log.Warn("Connection to the VX system has been lost");
-                await StopDependencies();
+                if (e.EventType == "SystemConnectionLost")
+                {
+                    Log.Warn("Connection to the VX system has been lost");
+                    await StopDependencies();
+                }
+                else if (e.EventType == "SystemConnectionRestored")
+                {
+                    Log.Warn("Connection to the VX system has been restored");
+                    await StartDependencies();
+                }
             }
-            else if (e.EventType == "SystemConnectionRestored")
+            catch (Exception ex)
             {
-                Log.Warn("Connection to the VX system has been restored");
-                await StartDependencies();
+                Log.Error(ex, "Threw while handling the VX event " + e.EventType);
+            }
+            finally
+            {
+                _onsetSemaphore.Release();
             }
         }
 
         private async Task ReloadSystem()
         {
             await _onsetSemaphore.WaitAsync();
-            
-            await StopDependencies();
-            await LogoutOfVx();
 
-            await LoginToVx();
-            
-            await StartDependencies();
-            
-            _onsetSemaphore.Release();
+            try
+            {
+                await StopDependencies();
+                await LogoutOfVx();
+
+                await LoginToVx();
+
+                await StartDependencies();
+            }
+            catch (Exception e)
+            {
+                Log.Error(e, "Threw while reloading the system");
+            }
+            finally
+            {
+                _onsetSemaphore.Release();
+            }
         }
 
         private async Task StartDependencies()
