@@ -1,10 +1,366 @@
 namespace ViGatewayNs {
-    using System.Xml.Serialization;
-    using System;
-    using System.Web.Services.Protocols;
-    using System.ComponentModel;
-    using System.Web.Services;
+    using System.CodeDom.Compiler;
     
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentAddLiveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentDelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentDiscoveryGetScanResultsCompletedEventHandler(object sender, AgentDiscoveryGetScanResultsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentDiscoveryStartScanCompletedEventHandler(object sender, AgentDiscoveryStartScanCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentDiscoveryStopScanCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentGetAllCompletedEventHandler(object sender, AgentGetAllCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentGetCompletedEventHandler(object sender, AgentGetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentGetPtzInterfacesCompletedEventHandler(object sender, AgentGetPtzInterfacesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentGetVideoSensorsCompletedEventHandler(object sender, AgentGetVideoSensorsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentMoveToSiteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentQueryCompletedEventHandler(object sender, AgentQueryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void AgentUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void ClientConnectedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventClassifyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventClassifyBySensorCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventDelAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetCountCompletedEventHandler(object sender, EventGetCountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetFilteredPagesCompletedEventHandler(object sender, EventGetFilteredPagesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetImageCompletedEventHandler(object sender, EventGetImageCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetLatestCompletedEventHandler(object sender, EventGetLatestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetLatestForRulesCompletedEventHandler(object sender, EventGetLatestForRulesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventGetMetadataCompletedEventHandler(object sender, EventGetMetadataCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventRegisterCompletedEventHandler(object sender, EventRegisterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void EventUnRegisterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void ForceDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GeoMapAddCompletedEventHandler(object sender, GeoMapAddCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GeoMapClearReferencePointsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GeoMapDelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GeoMapGetCompletedEventHandler(object sender, GeoMapGetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GeoMapUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void GetDBInformationCompletedEventHandler(object sender, GetDBInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseActivateEvaluationCompletedEventHandler(object sender, LicenseActivateEvaluationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseActivateLicenseCompletedEventHandler(object sender, LicenseActivateLicenseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseApplyActivationKeyCompletedEventHandler(object sender, LicenseApplyActivationKeyCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseApplyLicenseFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseCanUpgradeSoftwareCompletedEventHandler(object sender, LicenseCanUpgradeSoftwareCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LogDelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LogGetFilteredCompletedEventHandler(object sender, LogGetFilteredCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LogGetLogEntitiesCompletedEventHandler(object sender, LogGetLogEntitiesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataDelAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataDelCompletedEventHandler(object sender, MetaDataDelCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataDeleteObjectsCompletedEventHandler(object sender, MetaDataDeleteObjectsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataGetCompletedEventHandler(object sender, MetaDataGetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataGetLatestCompletedEventHandler(object sender, MetaDataGetLatestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryCompletedEventHandler(object sender, MetaDataQueryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQuery2CompletedEventHandler(object sender, MetaDataQuery2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQuery3CompletedEventHandler(object sender, MetaDataQuery3CompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQuery3GetResultsCompletedEventHandler(object sender, MetaDataQuery3GetResultsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQuery3StopCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryGetAllDefaultCriteriaCompletedEventHandler(object sender, MetaDataQueryGetAllDefaultCriteriaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryGetColorPaletteCompletedEventHandler(object sender, MetaDataQueryGetColorPaletteCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryGetDefaultCriteriaCompletedEventHandler(object sender, MetaDataQueryGetDefaultCriteriaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryGetResultsCompletedEventHandler(object sender, MetaDataQueryGetResultsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryStatisticsCompletedEventHandler(object sender, MetaDataQueryStatisticsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryStatisticsGetResultsCompletedEventHandler(object sender, MetaDataQueryStatisticsGetResultsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataQueryStopCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataRegisterCompletedEventHandler(object sender, MetaDataRegisterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void MetaDataUnRegisterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseCountUnitsCompletedEventHandler(object sender, LicenseCountUnitsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseGetInstallationCodesCompletedEventHandler(object sender, LicenseGetInstallationCodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseGetLicenseSerialNumberCompletedEventHandler(object sender, LicenseGetLicenseSerialNumberCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseGetLicenseStateCompletedEventHandler(object sender, LicenseGetLicenseStateCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseIsActivationServerAvailableCompletedEventHandler(object sender, LicenseIsActivationServerAvailableCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseIsFeatureAvailableCompletedEventHandler(object sender, LicenseIsFeatureAvailableCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseReloadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseResourcesUsageSKUGetAllCompletedEventHandler(object sender, LicenseResourcesUsageSKUGetAllCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseRuleIsAvailableCompletedEventHandler(object sender, LicenseRuleIsAvailableCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseRuleIsAvailableForSensorsCompletedEventHandler(object sender, LicenseRuleIsAvailableForSensorsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseRulesAreAvailableCompletedEventHandler(object sender, LicenseRulesAreAvailableCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseSKUGetAllCompletedEventHandler(object sender, LicenseSKUGetAllCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseSetLicenseSerialNumberCompletedEventHandler(object sender, LicenseSetLicenseSerialNumberCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicenseUpdateLicenseCompletedEventHandler(object sender, LicenseUpdateLicenseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicesneBackupLicenseCompletedEventHandler(object sender, LicesneBackupLicenseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void LicesneDeactivateLicenseCompletedEventHandler(object sender, LicesneDeactivateLicenseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void NotificationRegisterCompletedEventHandler(object sender, NotificationRegisterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void NotificationUnregisterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void NotificationUpdateRegistrationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void NotificationWaitForNotificationsCompletedEventHandler(object sender, NotificationWaitForNotificationsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzControlCompletedEventHandler(object sender, PtzControlCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzGotoPresetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzInterfaceUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzParamsGetCompletedEventHandler(object sender, PtzParamsGetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzParamsUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzSpeedTestCompletedEventHandler(object sender, PtzSpeedTestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void PtzSwitchToManualByAgentIpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void RuleAddCompletedEventHandler(object sender, RuleAddCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void RuleAddActionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void RuleDelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void RuleDelActionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void RuleGetActionsCompletedEventHandler(object sender, RuleGetActionsCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
@@ -29,15 +385,15 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void RuleUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneAddCompletedEventHandler(object sender, SceneAddCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneDelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneGetAllCompletedEventHandler(object sender, SceneGetAllCompletedEventArgs e);
@@ -57,34 +413,7 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneStartPlaybackCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum SceneStatus {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("SS-WaitForCalibration")]
-        SSWaitForCalibration,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("SS-WaitForIndexing")]
-        SSWaitForIndexing,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("SS-Indexing")]
-        SSIndexing,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("SS-Indexed")]
-        SSIndexed,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("SS-PartiallyIndexed")]
-        SSPartiallyIndexed,
-    }
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneStopIndexingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -96,11 +425,11 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SceneUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleAddCompletedEventHandler(object sender, ScheduleAddCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleAddLinkCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -120,124 +449,23 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleGetCompletedEventHandler(object sender, ScheduleGetCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleGetRuleDefaultInitCompletedEventHandler(object sender, ScheduleGetRuleDefaultInitCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleGetSystemDefaultCompletedEventHandler(object sender, ScheduleGetSystemDefaultCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleHasLinkedEntitiesCompletedEventHandler(object sender, ScheduleHasLinkedEntitiesCompletedEventArgs e);
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum ScheduleLineFrequency {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-Always")]
-        ScheduleLineFrequencyAlways,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-Once")]
-        ScheduleLineFrequencyOnce,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-Daily")]
-        ScheduleLineFrequencyDaily,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-Weekly")]
-        ScheduleLineFrequencyWeekly,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-Monthly")]
-        ScheduleLineFrequencyMonthly,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineFrequency-MonthlyRelative")]
-        ScheduleLineFrequencyMonthlyRelative,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum ScheduleLineInterval {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-None")]
-        ScheduleLineIntervalNone,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Sun")]
-        ScheduleLineIntervalSun,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Mon")]
-        ScheduleLineIntervalMon,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Tue")]
-        ScheduleLineIntervalTue,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Wed")]
-        ScheduleLineIntervalWed,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Thu")]
-        ScheduleLineIntervalThu,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Fri")]
-        ScheduleLineIntervalFri,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineInterval-Sat")]
-        ScheduleLineIntervalSat,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum ScheduleLineRelativeInterval {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-None")]
-        ScheduleLineRelativeIntervalNone,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-First")]
-        ScheduleLineRelativeIntervalFirst,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-Second")]
-        ScheduleLineRelativeIntervalSecond,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-Third")]
-        ScheduleLineRelativeIntervalThird,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-Fourth")]
-        ScheduleLineRelativeIntervalFourth,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ScheduleLineRelativeInterval-Last")]
-        ScheduleLineRelativeIntervalLast,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduleUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduledTaskAddCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -253,42 +481,11 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ScheduledTaskGetFilteredCompletedEventHandler(object sender, ScheduledTaskGetFilteredCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum ScheduledTaskRecurrence {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Once")]
-        STROnce,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Secondly")]
-        STRSecondly,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Daily")]
-        STRDaily,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Weekly")]
-        STRWeekly,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Monthly")]
-        STRMonthly,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("STR-Yearly")]
-        STRYearly,
-    }
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SensorMoveToSiteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SiteAddCompletedEventHandler(object sender, SiteAddCompletedEventArgs e);
@@ -312,46 +509,11 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SiteUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void StatisticsDellAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum StatisticsParamType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-ObjectCount")]
-        StatisticsParamObjectCount,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageObjectRate")]
-        StatisticsParamAverageObjectRate,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageSpeed")]
-        StatisticsParamAverageSpeed,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageSize")]
-        StatisticsParamAverageSize,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageOccupancy")]
-        StatisticsParamAverageOccupancy,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageCoverage")]
-        StatisticsParamAverageCoverage,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("StatisticsParam-AverageWaitTime")]
-        StatisticsParamAverageWaitTime,
-    }
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SystemGetCapabilitiesCompletedEventHandler(object sender, SystemGetCapabilitiesCompletedEventArgs e);
@@ -367,11 +529,11 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SystemGetSoftwareUpdatesCompletedEventHandler(object sender, SystemGetSoftwareUpdatesCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SystemGetVersionsCompletedEventHandler(object sender, SystemGetVersionsCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SystemSetSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -379,7 +541,7 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void SystemUpdateNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void UserAddCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -399,22 +561,7 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void UserModifyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum UserType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("UserType-Admin")]
-        UserTypeAdmin,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("UserType-User")]
-        UserTypeUser,
-    }
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VIAgentProxyAttachVapToSiteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -446,38 +593,11 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VIAgentProxyUnAttachVapFromVmsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ViGateway")]
-    public enum VapLoadStatus {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("E-VAP-LOAD-STATUS-OK")]
-        EVAPLOADSTATUSOK,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("E-VAP-LOAD-STATUS-NEAR-FULL")]
-        EVAPLOADSTATUSNEARFULL,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("E-VAP-LOAD-STATUS-OVERLOAD")]
-        EVAPLOADSTATUSOVERLOAD,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("E-VAP-LOAD-STATUS-BUSY")]
-        EVAPLOADSTATUSBUSY,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("E-VAP-LOAD-STATUS-UNKNOWN")]
-        EVAPLOADSTATUSUNKNOWN,
-    }
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void ViSystemGetAllTreeCompletedEventHandler(object sender, ViSystemGetAllTreeCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VideoManagementSystemAddCompletedEventHandler(object sender, VideoManagementSystemAddCompletedEventArgs e);
@@ -533,7 +653,7 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VideoManagementSystemUpdateCompletedEventHandler(object sender, VideoManagementSystemUpdateCompletedEventArgs e);
-
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VideoSensorActivateAnalyticsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -645,4 +765,16 @@ namespace ViGatewayNs {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
     public delegate void VideoSensorStopAslCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void VideoSensorUnMapFromVmsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void VideoSensorUpdateCalibrationsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void VideoSensorUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void VideoSensorUpdatePtzPresetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
