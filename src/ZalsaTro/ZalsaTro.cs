@@ -39,7 +39,6 @@ namespace ZalsaTro
             OnStop();
         }
 
-
         protected override void OnStart(string[] args)
         {
 
@@ -49,7 +48,7 @@ namespace ZalsaTro
             // Blocks until the service manager's Start task finishes, so the service control
             // manager sees the service as running only after that. A slow Start therefore delays
             // the start report, and an exception here fails the start.
-            PelnoNixCommon.Extensions.TaskExtensions.RunSync(new Func<Task>(_bs.Container.Resolve<IServiceMgrSvc>().Start));
+            PelnoNixCommon.Extensions.TaskExtensions.RunSync(_bs.Container.Resolve<IServiceMgrSvc>().Start);
             Log.Info("Started PelnoNix Middleware");
         }
 
@@ -58,7 +57,7 @@ namespace ZalsaTro
             Log.Info("Stopping PelnoNix Middleware");
             // RegisterSingleton returns the same instance that OnStart started, so Stop acts on
             // that started object. Blocks until Stop finishes.
-            PelnoNixCommon.Extensions.TaskExtensions.RunSync(new Func<Task>(_bs.Container.Resolve<IServiceMgrSvc>().Stop));
+            PelnoNixCommon.Extensions.TaskExtensions.RunSync(_bs.Container.Resolve<IServiceMgrSvc>().Stop);
             Log.Info("Stopped PelnoNix Middleware");
         }
 
@@ -83,18 +82,7 @@ namespace ZalsaTro
 
         }
 
-
-
-
-
     }
-
-
-
-
-
-
-
 
     class Bootstrapper : UnityBootstrapper
     {
@@ -126,8 +114,6 @@ namespace ZalsaTro
             Container.RegisterSingleton<Services.SavViMgr.ISavViMgrSvc, Services.SavViMgr.SavViMgrSvc>();
             Container.RegisterSingleton<Services.SavViApi.ISavViApiSvc, Services.SavViApi.SavViApiSvc>();
         }
-
-
 
         protected override void ConfigureModuleCatalog()
         {

@@ -62,8 +62,7 @@ namespace ZalsaTro.Services.SavViMgr
 
         private async Task<bool> Init()
         {
-            var serviceUtils = Types.ServiceUtils.I;
-            var settings = serviceUtils.GetSettingsInfo();
+            var settings = Types.ServiceUtils.I.GetSettingsInfo();
             var savViInfo = new SavViInfo()
             {
                 Host = settings.SavViHost,
@@ -120,8 +119,7 @@ namespace ZalsaTro.Services.SavViMgr
                 
                 if (newEvent != null)
                 {
-                    var dsIdPair = newEvent.Properties.FirstOrDefault(p => p.Key == "data_source_id");
-                    var dsId = dsIdPair.Value;
+                    var dsId = newEvent.Properties.FirstOrDefault(p => p.Key == "data_source_id").Value;
                    
                     if (dsId.IsValid())
                     {

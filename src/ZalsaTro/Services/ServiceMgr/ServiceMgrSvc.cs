@@ -149,8 +149,7 @@ namespace ZalsaTro.Services.ServiceMgr
         {
             await LogoutOfVx();
             
-            var serviceUtils = Types.ServiceUtils.I;
-            var settings = serviceUtils.GetSettingsInfo();
+            var settings = Types.ServiceUtils.I.GetSettingsInfo();
             
             var vxInfo = new VxInfo()
             {
