@@ -6,7 +6,6 @@ using NLog;
 using Prism.Modularity;
 using Prism.Unity;
 
-using System;
 using System.ServiceProcess;
 using System.Threading.Tasks;
 
